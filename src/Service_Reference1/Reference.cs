@@ -2,6 +2,60 @@ namespace Autodownloader.WebReference {
     
     public partial class WebClientSVC : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private GetParentRegDetailsByIMEICompletedEventHandler r;
+        
+        private GetDeptAndDesigAndOccupCompletedEventHandler s;
+        
+        private CanLoginCompletedEventHandler t;
+        
+        private GetProfileCompletedEventHandler u;
+        
+        private GetConnectionCompletedEventHandler v;
+        
+        private ForgetPasswordCompletedEventHandler w;
+        
+        private SetPasswordCompletedEventHandler x;
+        
+        private ValidateESSAttRequestCompletedEventHandler y;
+        
+        private GetStudent_ProfileCompletedEventHandler z;
+        
+        private GetParent_ProfileCompletedEventHandler aa;
+        
+        private GetEvent_HolidayCompletedEventHandler ab;
+        
+        private GetEvent_HdayByTeacherIdCompletedEventHandler ac;
+        
+        private GetTimeTableInfoCompletedEventHandler ad;
+        
+        private GetTimeTableInfoByTeacherIdCompletedEventHandler ae;
+        
+        private GetTeacherListForParrentCompletedEventHandler af;
+        
+        private GetSchoolBusInfoCompletedEventHandler ag;
+        
+        private GetPeriodGroupCompletedEventHandler ah;
+        
+        private GetPeriodGroupByTeacherIdCompletedEventHandler ai;
+        
+        private GetExamScheduleCompletedEventHandler aj;
+        
+        private GetStudentResultCompletedEventHandler ak;
+        
+        private GetStudentResultGraphCompletedEventHandler al;
+        
+        private GetExamIdCompletedEventHandler am;
+        
+        private GetExamWithChildCompletedEventHandler an;
+        
+        private Get_MonthlyAttendanceCompletedEventHandler ao;
+        
+        private Get_OverAllAttendanceCompletedEventHandler ap;
+        
+        private Get_PeriodWiseAttendanceCompletedEventHandler aq;
+        
+        private Get_FeeStructureCompletedEventHandler ar;
+        
         public event GetParentRegDetailsByIMEICompletedEventHandler GetParentRegDetailsByIMEICompleted {
             add {
                 GetParentRegDetailsByIMEICompletedEventHandler handler = r;
@@ -624,4 +678,58 @@ namespace Autodownloader.WebReference {
         }
 
     }
+    
+    public delegate void GetParentRegDetailsByIMEICompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetDeptAndDesigAndOccupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void CanLoginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetProfileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetConnectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void ForgetPasswordCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void SetPasswordCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void ValidateESSAttRequestCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetStudent_ProfileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetParent_ProfileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetEvent_HolidayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetEvent_HdayByTeacherIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetTimeTableInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetTimeTableInfoByTeacherIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetTeacherListForParrentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetSchoolBusInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetPeriodGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetPeriodGroupByTeacherIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetExamScheduleCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetStudentResultCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetStudentResultGraphCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetExamIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void GetExamWithChildCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void Get_MonthlyAttendanceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void Get_OverAllAttendanceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void Get_PeriodWiseAttendanceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void Get_FeeStructureCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }

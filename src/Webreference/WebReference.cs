@@ -5,8 +5,110 @@ namespace Autodownloader.WebReference {
     using System.Xml.Serialization;
     
     
+    /// <remarks/>
+    [System.Web.Services.WebServiceBindingAttribute(Name="WebClientSVCSoap", Namespace="http://microsoft.com/webservices/")]
     public partial class WebClientSVC : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private System.Threading.SendOrPostCallback CREDIT_EWALLETOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CONFIGURE_EWALLETOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GET_ITEMLIST_TO_BLOCK_OLDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GET_ITEMLIST_TO_BLOCKOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BLOCK_ITEMS_FOR_EPURCHASEOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GET_ITEMLIST_TO_PURCHASEOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ADD_ITEMS_TO_CARTOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SendOTPBySmsEmail_PRegOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VerifyOTPOperationCompleted;
+        
+        private CREDIT_EWALLETCompletedEventHandler f;
+        
+        private CONFIGURE_EWALLETCompletedEventHandler g;
+        
+        private GET_ITEMLIST_TO_BLOCK_OLDCompletedEventHandler h;
+        
+        private GET_ITEMLIST_TO_BLOCKCompletedEventHandler i;
+        
+        private BLOCK_ITEMS_FOR_EPURCHASECompletedEventHandler j;
+        
+        private GET_ITEMLIST_TO_PURCHASECompletedEventHandler k;
+        
+        private ADD_ITEMS_TO_CARTCompletedEventHandler l;
+        
+        private SendOTPBySmsEmail_PRegCompletedEventHandler m;
+        
+        private VerifyOTPCompletedEventHandler n;
+        
+        private GENERATE_BOOK_REQUESTCompletedEventHandler cr;
+        
+        private GetRequestedParameterListCompletedEventHandler cs;
+        
+        private GetRequestedBookCompletedEventHandler ct;
+        
+        private AddBookRequestCompletedEventHandler cu;
+        
+        private GET_ASSIGNMENT_LISTCompletedEventHandler cv;
+        
+        /// <remarks/>
+        public event CREDIT_EWALLETCompletedEventHandler CREDIT_EWALLETCompleted {
+            add { this.f += value; }
+            remove { this.f -= value; }
+        }
+
+        /// <remarks/>
+        public event CONFIGURE_EWALLETCompletedEventHandler CONFIGURE_EWALLETCompleted {
+            add { this.g += value; }
+            remove { this.g -= value; }
+        }
+
+        /// <remarks/>
+        public event GET_ITEMLIST_TO_BLOCK_OLDCompletedEventHandler GET_ITEMLIST_TO_BLOCK_OLDCompleted {
+            add { this.h += value; }
+            remove { this.h -= value; }
+        }
+
+        /// <remarks/>
+        public event GET_ITEMLIST_TO_BLOCKCompletedEventHandler GET_ITEMLIST_TO_BLOCKCompleted {
+            add { this.i += value; }
+            remove { this.i -= value; }
+        }
+
+        /// <remarks/>
+        public event BLOCK_ITEMS_FOR_EPURCHASECompletedEventHandler BLOCK_ITEMS_FOR_EPURCHASECompleted {
+            add { this.j += value; }
+            remove { this.j -= value; }
+        }
+
+        /// <remarks/>
+        public event GET_ITEMLIST_TO_PURCHASECompletedEventHandler GET_ITEMLIST_TO_PURCHASECompleted {
+            add { this.k += value; }
+            remove { this.k -= value; }
+        }
+
+        /// <remarks/>
+        public event ADD_ITEMS_TO_CARTCompletedEventHandler ADD_ITEMS_TO_CARTCompleted {
+            add { this.l += value; }
+            remove { this.l -= value; }
+        }
+
+        /// <remarks/>
+        public event SendOTPBySmsEmail_PRegCompletedEventHandler SendOTPBySmsEmail_PRegCompleted {
+            add { this.m += value; }
+            remove { this.m -= value; }
+        }
+
+        /// <remarks/>
+        public event VerifyOTPCompletedEventHandler VerifyOTPCompleted {
+            add { this.n += value; }
+            remove { this.n -= value; }
+        }
+
         /// <remarks/>
         public event GENERATE_BOOK_REQUESTCompletedEventHandler GENERATE_BOOK_REQUESTCompleted {
             add { this.cr += value; }
@@ -446,5 +548,218 @@ namespace Autodownloader.WebReference {
             return ((string)(results[0]));
         }
 
+    }
+    
+    /// <remarks/>
+    public delegate void GENERATE_BOOK_REQUESTCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetRequestedParameterListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetRequestedBookCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void AddBookRequestCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GET_ASSIGNMENT_LISTCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void CREDIT_EWALLETCompletedEventHandler(object sender, CREDIT_EWALLETCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class CREDIT_EWALLETCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CREDIT_EWALLETCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void CONFIGURE_EWALLETCompletedEventHandler(object sender, CONFIGURE_EWALLETCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class CONFIGURE_EWALLETCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CONFIGURE_EWALLETCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GET_ITEMLIST_TO_BLOCK_OLDCompletedEventHandler(object sender, GET_ITEMLIST_TO_BLOCK_OLDCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GET_ITEMLIST_TO_BLOCK_OLDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GET_ITEMLIST_TO_BLOCK_OLDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GET_ITEMLIST_TO_BLOCKCompletedEventHandler(object sender, GET_ITEMLIST_TO_BLOCKCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GET_ITEMLIST_TO_BLOCKCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GET_ITEMLIST_TO_BLOCKCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void BLOCK_ITEMS_FOR_EPURCHASECompletedEventHandler(object sender, BLOCK_ITEMS_FOR_EPURCHASECompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class BLOCK_ITEMS_FOR_EPURCHASECompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BLOCK_ITEMS_FOR_EPURCHASECompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GET_ITEMLIST_TO_PURCHASECompletedEventHandler(object sender, GET_ITEMLIST_TO_PURCHASECompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GET_ITEMLIST_TO_PURCHASECompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GET_ITEMLIST_TO_PURCHASECompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void ADD_ITEMS_TO_CARTCompletedEventHandler(object sender, ADD_ITEMS_TO_CARTCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class ADD_ITEMS_TO_CARTCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ADD_ITEMS_TO_CARTCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void SendOTPBySmsEmail_PRegCompletedEventHandler(object sender, SendOTPBySmsEmail_PRegCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class SendOTPBySmsEmail_PRegCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendOTPBySmsEmail_PRegCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void VerifyOTPCompletedEventHandler(object sender, VerifyOTPCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class VerifyOTPCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal VerifyOTPCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
     }
 }

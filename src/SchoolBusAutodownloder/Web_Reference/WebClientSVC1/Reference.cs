@@ -7,6 +7,56 @@ namespace Autodownloader.WebReference {
     
     public partial class WebClientSVC : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private GetStudentSibling_ListCompletedEventHandler at;
+        
+        private GetDriver_ProfileCompletedEventHandler au;
+        
+        private GetRoute_ListCompletedEventHandler av;
+        
+        private GetStoppageListByRouteIdCompletedEventHandler aw;
+        
+        private GetStudentListByStoppageIdCompletedEventHandler ax;
+        
+        private GetDriverListBystudentIdCompletedEventHandler ay;
+        
+        private Get_StuAttendanceListByTeacherIdCompletedEventHandler az;
+        
+        private Get_StudentlistByDriverIdCompletedEventHandler ba;
+        
+        private GetStudentAttByRouteAndStoppageWiseCompletedEventHandler bb;
+        
+        private StudentAutomovingTrackingCompletedEventHandler bc;
+        
+        private StudentTrackingDetailsCompletedEventHandler bd;
+        
+        private AddPunchByMobileCompletedEventHandler be;
+        
+        private VehicleAttGPSCompletedEventHandler bf;
+        
+        private SendSmsEmailToStudentByDriverCompletedEventHandler bg;
+        
+        private AutoSmsEmailSendToStudentByDriverCompletedEventHandler bh;
+        
+        private SendSmsEmailToSelectedStu_ByAdminCompletedEventHandler bi;
+        
+        private Get_EmailSmsTextByLoginIdCompletedEventHandler bj;
+        
+        private Get_EmailSmsNotificationCompletedEventHandler bk;
+        
+        private UpdateLatLongCompletedEventHandler bl;
+        
+        private UpdateEmailBoxStatusCompletedEventHandler bm;
+        
+        private GetTransportTemplate_ListCompletedEventHandler bn;
+        
+        private GetStudentList_byTeacherIdCompletedEventHandler bo;
+        
+        private GetClassOrSub_byTeacherIdOrClassIdCompletedEventHandler bp;
+        
+        private SaveTeacherDailyActivityCompletedEventHandler bq;
+        
+        private Get_TeacherActivityListCompletedEventHandler br;
+        
         /// <remarks/>
         public event GetStudentSibling_ListCompletedEventHandler GetStudentSibling_ListCompleted
         {
@@ -332,4 +382,79 @@ namespace Autodownloader.WebReference {
             }
         }
     }
+    
+    /// <remarks/>
+    public delegate void GetStudentSibling_ListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetDriver_ProfileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetRoute_ListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetStoppageListByRouteIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetStudentListByStoppageIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetDriverListBystudentIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void Get_StuAttendanceListByTeacherIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void Get_StudentlistByDriverIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetStudentAttByRouteAndStoppageWiseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void StudentAutomovingTrackingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void StudentTrackingDetailsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void AddPunchByMobileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void VehicleAttGPSCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SendSmsEmailToStudentByDriverCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void AutoSmsEmailSendToStudentByDriverCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SendSmsEmailToSelectedStu_ByAdminCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void Get_EmailSmsTextByLoginIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void Get_EmailSmsNotificationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void UpdateLatLongCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void UpdateEmailBoxStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetTransportTemplate_ListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetStudentList_byTeacherIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetClassOrSub_byTeacherIdOrClassIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveTeacherDailyActivityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void Get_TeacherActivityListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }
