@@ -10,12 +10,13 @@ namespace Autodownloader.Tests
     public class StandInFixture : IDisposable
     {
         public readonly string Url = "http://127.0.0.1:" + FreePort() + "/WebClientSVC.asmx";
-        public readonly string Outbox = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "outbox.txt");
+        private static readonly string Folder = Path.GetDirectoryName(typeof(StandInFixture).Assembly.Location);
+        public readonly string Outbox = Path.Combine(Folder, "outbox.txt");
         private readonly Process process;
 
         public StandInFixture()
         {
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WebClientSVC.exe");
+            string exe = Path.Combine(Folder, "WebClientSVC.exe");
             process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Url) { UseShellExecute = false, RedirectStandardOutput = true });
             process.StandardOutput.ReadLine();
         }
