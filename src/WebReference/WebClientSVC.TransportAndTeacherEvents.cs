@@ -7,66 +7,66 @@ namespace Autodownloader.WebReference {
     
     public partial class WebClientSVC : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private GetStudentSibling_ListCompletedEventHandler at;
+        private GetStudentSibling_ListCompletedEventHandler GetStudentSibling_ListCompletedHandler;
         
-        private GetDriver_ProfileCompletedEventHandler au;
+        private GetDriver_ProfileCompletedEventHandler GetDriver_ProfileCompletedHandler;
         
-        private GetRoute_ListCompletedEventHandler av;
+        private GetRoute_ListCompletedEventHandler GetRoute_ListCompletedHandler;
         
-        private GetStoppageListByRouteIdCompletedEventHandler aw;
+        private GetStoppageListByRouteIdCompletedEventHandler GetStoppageListByRouteIdCompletedHandler;
         
-        private GetStudentListByStoppageIdCompletedEventHandler ax;
+        private GetStudentListByStoppageIdCompletedEventHandler GetStudentListByStoppageIdCompletedHandler;
         
-        private GetDriverListBystudentIdCompletedEventHandler ay;
+        private GetDriverListBystudentIdCompletedEventHandler GetDriverListBystudentIdCompletedHandler;
         
-        private Get_StuAttendanceListByTeacherIdCompletedEventHandler az;
+        private Get_StuAttendanceListByTeacherIdCompletedEventHandler Get_StuAttendanceListByTeacherIdCompletedHandler;
         
-        private Get_StudentlistByDriverIdCompletedEventHandler ba;
+        private Get_StudentlistByDriverIdCompletedEventHandler Get_StudentlistByDriverIdCompletedHandler;
         
-        private GetStudentAttByRouteAndStoppageWiseCompletedEventHandler bb;
+        private GetStudentAttByRouteAndStoppageWiseCompletedEventHandler GetStudentAttByRouteAndStoppageWiseCompletedHandler;
         
-        private StudentAutomovingTrackingCompletedEventHandler bc;
+        private StudentAutomovingTrackingCompletedEventHandler StudentAutomovingTrackingCompletedHandler;
         
-        private StudentTrackingDetailsCompletedEventHandler bd;
+        private StudentTrackingDetailsCompletedEventHandler StudentTrackingDetailsCompletedHandler;
         
-        private AddPunchByMobileCompletedEventHandler be;
+        private AddPunchByMobileCompletedEventHandler AddPunchByMobileCompletedHandler;
         
-        private VehicleAttGPSCompletedEventHandler bf;
+        private VehicleAttGPSCompletedEventHandler VehicleAttGPSCompletedHandler;
         
-        private SendSmsEmailToStudentByDriverCompletedEventHandler bg;
+        private SendSmsEmailToStudentByDriverCompletedEventHandler SendSmsEmailToStudentByDriverCompletedHandler;
         
-        private AutoSmsEmailSendToStudentByDriverCompletedEventHandler bh;
+        private AutoSmsEmailSendToStudentByDriverCompletedEventHandler AutoSmsEmailSendToStudentByDriverCompletedHandler;
         
-        private SendSmsEmailToSelectedStu_ByAdminCompletedEventHandler bi;
+        private SendSmsEmailToSelectedStu_ByAdminCompletedEventHandler SendSmsEmailToSelectedStu_ByAdminCompletedHandler;
         
-        private Get_EmailSmsTextByLoginIdCompletedEventHandler bj;
+        private Get_EmailSmsTextByLoginIdCompletedEventHandler Get_EmailSmsTextByLoginIdCompletedHandler;
         
-        private Get_EmailSmsNotificationCompletedEventHandler bk;
+        private Get_EmailSmsNotificationCompletedEventHandler Get_EmailSmsNotificationCompletedHandler;
         
-        private UpdateLatLongCompletedEventHandler bl;
+        private UpdateLatLongCompletedEventHandler UpdateLatLongCompletedHandler;
         
-        private UpdateEmailBoxStatusCompletedEventHandler bm;
+        private UpdateEmailBoxStatusCompletedEventHandler UpdateEmailBoxStatusCompletedHandler;
         
-        private GetTransportTemplate_ListCompletedEventHandler bn;
+        private GetTransportTemplate_ListCompletedEventHandler GetTransportTemplate_ListCompletedHandler;
         
-        private GetStudentList_byTeacherIdCompletedEventHandler bo;
+        private GetStudentList_byTeacherIdCompletedEventHandler GetStudentList_byTeacherIdCompletedHandler;
         
-        private GetClassOrSub_byTeacherIdOrClassIdCompletedEventHandler bp;
+        private GetClassOrSub_byTeacherIdOrClassIdCompletedEventHandler GetClassOrSub_byTeacherIdOrClassIdCompletedHandler;
         
-        private SaveTeacherDailyActivityCompletedEventHandler bq;
+        private SaveTeacherDailyActivityCompletedEventHandler SaveTeacherDailyActivityCompletedHandler;
         
-        private Get_TeacherActivityListCompletedEventHandler br;
+        private Get_TeacherActivityListCompletedEventHandler Get_TeacherActivityListCompletedHandler;
         
         /// <remarks/>
         public event GetStudentSibling_ListCompletedEventHandler GetStudentSibling_ListCompleted
         {
             add
             {
-                this.at = ((GetStudentSibling_ListCompletedEventHandler)(System.Delegate.Combine(this.at, value)));
+                this.GetStudentSibling_ListCompletedHandler = ((GetStudentSibling_ListCompletedEventHandler)(System.Delegate.Combine(this.GetStudentSibling_ListCompletedHandler, value)));
             }
             remove
             {
-                this.at = ((GetStudentSibling_ListCompletedEventHandler)(System.Delegate.Remove(this.at, value)));
+                this.GetStudentSibling_ListCompletedHandler = ((GetStudentSibling_ListCompletedEventHandler)(System.Delegate.Remove(this.GetStudentSibling_ListCompletedHandler, value)));
             }
         }
 
@@ -75,11 +75,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.au = ((GetDriver_ProfileCompletedEventHandler)(System.Delegate.Combine(this.au, value)));
+                this.GetDriver_ProfileCompletedHandler = ((GetDriver_ProfileCompletedEventHandler)(System.Delegate.Combine(this.GetDriver_ProfileCompletedHandler, value)));
             }
             remove
             {
-                this.au = ((GetDriver_ProfileCompletedEventHandler)(System.Delegate.Remove(this.au, value)));
+                this.GetDriver_ProfileCompletedHandler = ((GetDriver_ProfileCompletedEventHandler)(System.Delegate.Remove(this.GetDriver_ProfileCompletedHandler, value)));
             }
         }
 
@@ -88,11 +88,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.av = ((GetRoute_ListCompletedEventHandler)(System.Delegate.Combine(this.av, value)));
+                this.GetRoute_ListCompletedHandler = ((GetRoute_ListCompletedEventHandler)(System.Delegate.Combine(this.GetRoute_ListCompletedHandler, value)));
             }
             remove
             {
-                this.av = ((GetRoute_ListCompletedEventHandler)(System.Delegate.Remove(this.av, value)));
+                this.GetRoute_ListCompletedHandler = ((GetRoute_ListCompletedEventHandler)(System.Delegate.Remove(this.GetRoute_ListCompletedHandler, value)));
             }
         }
 
@@ -101,11 +101,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.aw = ((GetStoppageListByRouteIdCompletedEventHandler)(System.Delegate.Combine(this.aw, value)));
+                this.GetStoppageListByRouteIdCompletedHandler = ((GetStoppageListByRouteIdCompletedEventHandler)(System.Delegate.Combine(this.GetStoppageListByRouteIdCompletedHandler, value)));
             }
             remove
             {
-                this.aw = ((GetStoppageListByRouteIdCompletedEventHandler)(System.Delegate.Remove(this.aw, value)));
+                this.GetStoppageListByRouteIdCompletedHandler = ((GetStoppageListByRouteIdCompletedEventHandler)(System.Delegate.Remove(this.GetStoppageListByRouteIdCompletedHandler, value)));
             }
         }
 
@@ -114,11 +114,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.ax = ((GetStudentListByStoppageIdCompletedEventHandler)(System.Delegate.Combine(this.ax, value)));
+                this.GetStudentListByStoppageIdCompletedHandler = ((GetStudentListByStoppageIdCompletedEventHandler)(System.Delegate.Combine(this.GetStudentListByStoppageIdCompletedHandler, value)));
             }
             remove
             {
-                this.ax = ((GetStudentListByStoppageIdCompletedEventHandler)(System.Delegate.Remove(this.ax, value)));
+                this.GetStudentListByStoppageIdCompletedHandler = ((GetStudentListByStoppageIdCompletedEventHandler)(System.Delegate.Remove(this.GetStudentListByStoppageIdCompletedHandler, value)));
             }
         }
 
@@ -127,11 +127,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.ay = ((GetDriverListBystudentIdCompletedEventHandler)(System.Delegate.Combine(this.ay, value)));
+                this.GetDriverListBystudentIdCompletedHandler = ((GetDriverListBystudentIdCompletedEventHandler)(System.Delegate.Combine(this.GetDriverListBystudentIdCompletedHandler, value)));
             }
             remove
             {
-                this.ay = ((GetDriverListBystudentIdCompletedEventHandler)(System.Delegate.Remove(this.ay, value)));
+                this.GetDriverListBystudentIdCompletedHandler = ((GetDriverListBystudentIdCompletedEventHandler)(System.Delegate.Remove(this.GetDriverListBystudentIdCompletedHandler, value)));
             }
         }
 
@@ -140,11 +140,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.az = ((Get_StuAttendanceListByTeacherIdCompletedEventHandler)(System.Delegate.Combine(this.az, value)));
+                this.Get_StuAttendanceListByTeacherIdCompletedHandler = ((Get_StuAttendanceListByTeacherIdCompletedEventHandler)(System.Delegate.Combine(this.Get_StuAttendanceListByTeacherIdCompletedHandler, value)));
             }
             remove
             {
-                this.az = ((Get_StuAttendanceListByTeacherIdCompletedEventHandler)(System.Delegate.Remove(this.az, value)));
+                this.Get_StuAttendanceListByTeacherIdCompletedHandler = ((Get_StuAttendanceListByTeacherIdCompletedEventHandler)(System.Delegate.Remove(this.Get_StuAttendanceListByTeacherIdCompletedHandler, value)));
             }
         }
 
@@ -153,11 +153,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.ba = ((Get_StudentlistByDriverIdCompletedEventHandler)(System.Delegate.Combine(this.ba, value)));
+                this.Get_StudentlistByDriverIdCompletedHandler = ((Get_StudentlistByDriverIdCompletedEventHandler)(System.Delegate.Combine(this.Get_StudentlistByDriverIdCompletedHandler, value)));
             }
             remove
             {
-                this.ba = ((Get_StudentlistByDriverIdCompletedEventHandler)(System.Delegate.Remove(this.ba, value)));
+                this.Get_StudentlistByDriverIdCompletedHandler = ((Get_StudentlistByDriverIdCompletedEventHandler)(System.Delegate.Remove(this.Get_StudentlistByDriverIdCompletedHandler, value)));
             }
         }
 
@@ -166,11 +166,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bb = ((GetStudentAttByRouteAndStoppageWiseCompletedEventHandler)(System.Delegate.Combine(this.bb, value)));
+                this.GetStudentAttByRouteAndStoppageWiseCompletedHandler = ((GetStudentAttByRouteAndStoppageWiseCompletedEventHandler)(System.Delegate.Combine(this.GetStudentAttByRouteAndStoppageWiseCompletedHandler, value)));
             }
             remove
             {
-                this.bb = ((GetStudentAttByRouteAndStoppageWiseCompletedEventHandler)(System.Delegate.Remove(this.bb, value)));
+                this.GetStudentAttByRouteAndStoppageWiseCompletedHandler = ((GetStudentAttByRouteAndStoppageWiseCompletedEventHandler)(System.Delegate.Remove(this.GetStudentAttByRouteAndStoppageWiseCompletedHandler, value)));
             }
         }
 
@@ -179,11 +179,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bc = ((StudentAutomovingTrackingCompletedEventHandler)(System.Delegate.Combine(this.bc, value)));
+                this.StudentAutomovingTrackingCompletedHandler = ((StudentAutomovingTrackingCompletedEventHandler)(System.Delegate.Combine(this.StudentAutomovingTrackingCompletedHandler, value)));
             }
             remove
             {
-                this.bc = ((StudentAutomovingTrackingCompletedEventHandler)(System.Delegate.Remove(this.bc, value)));
+                this.StudentAutomovingTrackingCompletedHandler = ((StudentAutomovingTrackingCompletedEventHandler)(System.Delegate.Remove(this.StudentAutomovingTrackingCompletedHandler, value)));
             }
         }
 
@@ -192,11 +192,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bd = ((StudentTrackingDetailsCompletedEventHandler)(System.Delegate.Combine(this.bd, value)));
+                this.StudentTrackingDetailsCompletedHandler = ((StudentTrackingDetailsCompletedEventHandler)(System.Delegate.Combine(this.StudentTrackingDetailsCompletedHandler, value)));
             }
             remove
             {
-                this.bd = ((StudentTrackingDetailsCompletedEventHandler)(System.Delegate.Remove(this.bd, value)));
+                this.StudentTrackingDetailsCompletedHandler = ((StudentTrackingDetailsCompletedEventHandler)(System.Delegate.Remove(this.StudentTrackingDetailsCompletedHandler, value)));
             }
         }
 
@@ -205,11 +205,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.be = ((AddPunchByMobileCompletedEventHandler)(System.Delegate.Combine(this.be, value)));
+                this.AddPunchByMobileCompletedHandler = ((AddPunchByMobileCompletedEventHandler)(System.Delegate.Combine(this.AddPunchByMobileCompletedHandler, value)));
             }
             remove
             {
-                this.be = ((AddPunchByMobileCompletedEventHandler)(System.Delegate.Remove(this.be, value)));
+                this.AddPunchByMobileCompletedHandler = ((AddPunchByMobileCompletedEventHandler)(System.Delegate.Remove(this.AddPunchByMobileCompletedHandler, value)));
             }
         }
 
@@ -218,11 +218,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bf = ((VehicleAttGPSCompletedEventHandler)(System.Delegate.Combine(this.bf, value)));
+                this.VehicleAttGPSCompletedHandler = ((VehicleAttGPSCompletedEventHandler)(System.Delegate.Combine(this.VehicleAttGPSCompletedHandler, value)));
             }
             remove
             {
-                this.bf = ((VehicleAttGPSCompletedEventHandler)(System.Delegate.Remove(this.bf, value)));
+                this.VehicleAttGPSCompletedHandler = ((VehicleAttGPSCompletedEventHandler)(System.Delegate.Remove(this.VehicleAttGPSCompletedHandler, value)));
             }
         }
 
@@ -231,11 +231,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bg = ((SendSmsEmailToStudentByDriverCompletedEventHandler)(System.Delegate.Combine(this.bg, value)));
+                this.SendSmsEmailToStudentByDriverCompletedHandler = ((SendSmsEmailToStudentByDriverCompletedEventHandler)(System.Delegate.Combine(this.SendSmsEmailToStudentByDriverCompletedHandler, value)));
             }
             remove
             {
-                this.bg = ((SendSmsEmailToStudentByDriverCompletedEventHandler)(System.Delegate.Remove(this.bg, value)));
+                this.SendSmsEmailToStudentByDriverCompletedHandler = ((SendSmsEmailToStudentByDriverCompletedEventHandler)(System.Delegate.Remove(this.SendSmsEmailToStudentByDriverCompletedHandler, value)));
             }
         }
 
@@ -244,11 +244,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bh = ((AutoSmsEmailSendToStudentByDriverCompletedEventHandler)(System.Delegate.Combine(this.bh, value)));
+                this.AutoSmsEmailSendToStudentByDriverCompletedHandler = ((AutoSmsEmailSendToStudentByDriverCompletedEventHandler)(System.Delegate.Combine(this.AutoSmsEmailSendToStudentByDriverCompletedHandler, value)));
             }
             remove
             {
-                this.bh = ((AutoSmsEmailSendToStudentByDriverCompletedEventHandler)(System.Delegate.Remove(this.bh, value)));
+                this.AutoSmsEmailSendToStudentByDriverCompletedHandler = ((AutoSmsEmailSendToStudentByDriverCompletedEventHandler)(System.Delegate.Remove(this.AutoSmsEmailSendToStudentByDriverCompletedHandler, value)));
             }
         }
 
@@ -257,11 +257,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bi = ((SendSmsEmailToSelectedStu_ByAdminCompletedEventHandler)(System.Delegate.Combine(this.bi, value)));
+                this.SendSmsEmailToSelectedStu_ByAdminCompletedHandler = ((SendSmsEmailToSelectedStu_ByAdminCompletedEventHandler)(System.Delegate.Combine(this.SendSmsEmailToSelectedStu_ByAdminCompletedHandler, value)));
             }
             remove
             {
-                this.bi = ((SendSmsEmailToSelectedStu_ByAdminCompletedEventHandler)(System.Delegate.Remove(this.bi, value)));
+                this.SendSmsEmailToSelectedStu_ByAdminCompletedHandler = ((SendSmsEmailToSelectedStu_ByAdminCompletedEventHandler)(System.Delegate.Remove(this.SendSmsEmailToSelectedStu_ByAdminCompletedHandler, value)));
             }
         }
 
@@ -270,11 +270,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bj = ((Get_EmailSmsTextByLoginIdCompletedEventHandler)(System.Delegate.Combine(this.bj, value)));
+                this.Get_EmailSmsTextByLoginIdCompletedHandler = ((Get_EmailSmsTextByLoginIdCompletedEventHandler)(System.Delegate.Combine(this.Get_EmailSmsTextByLoginIdCompletedHandler, value)));
             }
             remove
             {
-                this.bj = ((Get_EmailSmsTextByLoginIdCompletedEventHandler)(System.Delegate.Remove(this.bj, value)));
+                this.Get_EmailSmsTextByLoginIdCompletedHandler = ((Get_EmailSmsTextByLoginIdCompletedEventHandler)(System.Delegate.Remove(this.Get_EmailSmsTextByLoginIdCompletedHandler, value)));
             }
         }
 
@@ -283,11 +283,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bk = ((Get_EmailSmsNotificationCompletedEventHandler)(System.Delegate.Combine(this.bk, value)));
+                this.Get_EmailSmsNotificationCompletedHandler = ((Get_EmailSmsNotificationCompletedEventHandler)(System.Delegate.Combine(this.Get_EmailSmsNotificationCompletedHandler, value)));
             }
             remove
             {
-                this.bk = ((Get_EmailSmsNotificationCompletedEventHandler)(System.Delegate.Remove(this.bk, value)));
+                this.Get_EmailSmsNotificationCompletedHandler = ((Get_EmailSmsNotificationCompletedEventHandler)(System.Delegate.Remove(this.Get_EmailSmsNotificationCompletedHandler, value)));
             }
         }
 
@@ -296,11 +296,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bl = ((UpdateLatLongCompletedEventHandler)(System.Delegate.Combine(this.bl, value)));
+                this.UpdateLatLongCompletedHandler = ((UpdateLatLongCompletedEventHandler)(System.Delegate.Combine(this.UpdateLatLongCompletedHandler, value)));
             }
             remove
             {
-                this.bl = ((UpdateLatLongCompletedEventHandler)(System.Delegate.Remove(this.bl, value)));
+                this.UpdateLatLongCompletedHandler = ((UpdateLatLongCompletedEventHandler)(System.Delegate.Remove(this.UpdateLatLongCompletedHandler, value)));
             }
         }
 
@@ -309,11 +309,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bm = ((UpdateEmailBoxStatusCompletedEventHandler)(System.Delegate.Combine(this.bm, value)));
+                this.UpdateEmailBoxStatusCompletedHandler = ((UpdateEmailBoxStatusCompletedEventHandler)(System.Delegate.Combine(this.UpdateEmailBoxStatusCompletedHandler, value)));
             }
             remove
             {
-                this.bm = ((UpdateEmailBoxStatusCompletedEventHandler)(System.Delegate.Remove(this.bm, value)));
+                this.UpdateEmailBoxStatusCompletedHandler = ((UpdateEmailBoxStatusCompletedEventHandler)(System.Delegate.Remove(this.UpdateEmailBoxStatusCompletedHandler, value)));
             }
         }
 
@@ -322,11 +322,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bn = ((GetTransportTemplate_ListCompletedEventHandler)(System.Delegate.Combine(this.bn, value)));
+                this.GetTransportTemplate_ListCompletedHandler = ((GetTransportTemplate_ListCompletedEventHandler)(System.Delegate.Combine(this.GetTransportTemplate_ListCompletedHandler, value)));
             }
             remove
             {
-                this.bn = ((GetTransportTemplate_ListCompletedEventHandler)(System.Delegate.Remove(this.bn, value)));
+                this.GetTransportTemplate_ListCompletedHandler = ((GetTransportTemplate_ListCompletedEventHandler)(System.Delegate.Remove(this.GetTransportTemplate_ListCompletedHandler, value)));
             }
         }
 
@@ -335,11 +335,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bo = ((GetStudentList_byTeacherIdCompletedEventHandler)(System.Delegate.Combine(this.bo, value)));
+                this.GetStudentList_byTeacherIdCompletedHandler = ((GetStudentList_byTeacherIdCompletedEventHandler)(System.Delegate.Combine(this.GetStudentList_byTeacherIdCompletedHandler, value)));
             }
             remove
             {
-                this.bo = ((GetStudentList_byTeacherIdCompletedEventHandler)(System.Delegate.Remove(this.bo, value)));
+                this.GetStudentList_byTeacherIdCompletedHandler = ((GetStudentList_byTeacherIdCompletedEventHandler)(System.Delegate.Remove(this.GetStudentList_byTeacherIdCompletedHandler, value)));
             }
         }
 
@@ -348,11 +348,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bp = ((GetClassOrSub_byTeacherIdOrClassIdCompletedEventHandler)(System.Delegate.Combine(this.bp, value)));
+                this.GetClassOrSub_byTeacherIdOrClassIdCompletedHandler = ((GetClassOrSub_byTeacherIdOrClassIdCompletedEventHandler)(System.Delegate.Combine(this.GetClassOrSub_byTeacherIdOrClassIdCompletedHandler, value)));
             }
             remove
             {
-                this.bp = ((GetClassOrSub_byTeacherIdOrClassIdCompletedEventHandler)(System.Delegate.Remove(this.bp, value)));
+                this.GetClassOrSub_byTeacherIdOrClassIdCompletedHandler = ((GetClassOrSub_byTeacherIdOrClassIdCompletedEventHandler)(System.Delegate.Remove(this.GetClassOrSub_byTeacherIdOrClassIdCompletedHandler, value)));
             }
         }
 
@@ -361,11 +361,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.bq = ((SaveTeacherDailyActivityCompletedEventHandler)(System.Delegate.Combine(this.bq, value)));
+                this.SaveTeacherDailyActivityCompletedHandler = ((SaveTeacherDailyActivityCompletedEventHandler)(System.Delegate.Combine(this.SaveTeacherDailyActivityCompletedHandler, value)));
             }
             remove
             {
-                this.bq = ((SaveTeacherDailyActivityCompletedEventHandler)(System.Delegate.Remove(this.bq, value)));
+                this.SaveTeacherDailyActivityCompletedHandler = ((SaveTeacherDailyActivityCompletedEventHandler)(System.Delegate.Remove(this.SaveTeacherDailyActivityCompletedHandler, value)));
             }
         }
 
@@ -374,11 +374,11 @@ namespace Autodownloader.WebReference {
         {
             add
             {
-                this.br = ((Get_TeacherActivityListCompletedEventHandler)(System.Delegate.Combine(this.br, value)));
+                this.Get_TeacherActivityListCompletedHandler = ((Get_TeacherActivityListCompletedEventHandler)(System.Delegate.Combine(this.Get_TeacherActivityListCompletedHandler, value)));
             }
             remove
             {
-                this.br = ((Get_TeacherActivityListCompletedEventHandler)(System.Delegate.Remove(this.br, value)));
+                this.Get_TeacherActivityListCompletedHandler = ((Get_TeacherActivityListCompletedEventHandler)(System.Delegate.Remove(this.Get_TeacherActivityListCompletedHandler, value)));
             }
         }
     }

@@ -27,116 +27,116 @@ namespace Autodownloader.WebReference {
         
         private System.Threading.SendOrPostCallback VerifyOTPOperationCompleted;
         
-        private CREDIT_EWALLETCompletedEventHandler f;
+        private CREDIT_EWALLETCompletedEventHandler CREDIT_EWALLETCompletedHandler;
         
-        private CONFIGURE_EWALLETCompletedEventHandler g;
+        private CONFIGURE_EWALLETCompletedEventHandler CONFIGURE_EWALLETCompletedHandler;
         
-        private GET_ITEMLIST_TO_BLOCK_OLDCompletedEventHandler h;
+        private GET_ITEMLIST_TO_BLOCK_OLDCompletedEventHandler GET_ITEMLIST_TO_BLOCK_OLDCompletedHandler;
         
-        private GET_ITEMLIST_TO_BLOCKCompletedEventHandler i;
+        private GET_ITEMLIST_TO_BLOCKCompletedEventHandler GET_ITEMLIST_TO_BLOCKCompletedHandler;
         
-        private BLOCK_ITEMS_FOR_EPURCHASECompletedEventHandler j;
+        private BLOCK_ITEMS_FOR_EPURCHASECompletedEventHandler BLOCK_ITEMS_FOR_EPURCHASECompletedHandler;
         
-        private GET_ITEMLIST_TO_PURCHASECompletedEventHandler k;
+        private GET_ITEMLIST_TO_PURCHASECompletedEventHandler GET_ITEMLIST_TO_PURCHASECompletedHandler;
         
-        private ADD_ITEMS_TO_CARTCompletedEventHandler l;
+        private ADD_ITEMS_TO_CARTCompletedEventHandler ADD_ITEMS_TO_CARTCompletedHandler;
         
-        private SendOTPBySmsEmail_PRegCompletedEventHandler m;
+        private SendOTPBySmsEmail_PRegCompletedEventHandler SendOTPBySmsEmail_PRegCompletedHandler;
         
-        private VerifyOTPCompletedEventHandler n;
+        private VerifyOTPCompletedEventHandler VerifyOTPCompletedHandler;
         
-        private GENERATE_BOOK_REQUESTCompletedEventHandler cr;
+        private GENERATE_BOOK_REQUESTCompletedEventHandler GENERATE_BOOK_REQUESTCompletedHandler;
         
-        private GetRequestedParameterListCompletedEventHandler cs;
+        private GetRequestedParameterListCompletedEventHandler GetRequestedParameterListCompletedHandler;
         
-        private GetRequestedBookCompletedEventHandler ct;
+        private GetRequestedBookCompletedEventHandler GetRequestedBookCompletedHandler;
         
-        private AddBookRequestCompletedEventHandler cu;
+        private AddBookRequestCompletedEventHandler AddBookRequestCompletedHandler;
         
-        private GET_ASSIGNMENT_LISTCompletedEventHandler cv;
+        private GET_ASSIGNMENT_LISTCompletedEventHandler GET_ASSIGNMENT_LISTCompletedHandler;
         
         /// <remarks/>
         public event CREDIT_EWALLETCompletedEventHandler CREDIT_EWALLETCompleted {
-            add { this.f += value; }
-            remove { this.f -= value; }
+            add { this.CREDIT_EWALLETCompletedHandler += value; }
+            remove { this.CREDIT_EWALLETCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event CONFIGURE_EWALLETCompletedEventHandler CONFIGURE_EWALLETCompleted {
-            add { this.g += value; }
-            remove { this.g -= value; }
+            add { this.CONFIGURE_EWALLETCompletedHandler += value; }
+            remove { this.CONFIGURE_EWALLETCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GET_ITEMLIST_TO_BLOCK_OLDCompletedEventHandler GET_ITEMLIST_TO_BLOCK_OLDCompleted {
-            add { this.h += value; }
-            remove { this.h -= value; }
+            add { this.GET_ITEMLIST_TO_BLOCK_OLDCompletedHandler += value; }
+            remove { this.GET_ITEMLIST_TO_BLOCK_OLDCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GET_ITEMLIST_TO_BLOCKCompletedEventHandler GET_ITEMLIST_TO_BLOCKCompleted {
-            add { this.i += value; }
-            remove { this.i -= value; }
+            add { this.GET_ITEMLIST_TO_BLOCKCompletedHandler += value; }
+            remove { this.GET_ITEMLIST_TO_BLOCKCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event BLOCK_ITEMS_FOR_EPURCHASECompletedEventHandler BLOCK_ITEMS_FOR_EPURCHASECompleted {
-            add { this.j += value; }
-            remove { this.j -= value; }
+            add { this.BLOCK_ITEMS_FOR_EPURCHASECompletedHandler += value; }
+            remove { this.BLOCK_ITEMS_FOR_EPURCHASECompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GET_ITEMLIST_TO_PURCHASECompletedEventHandler GET_ITEMLIST_TO_PURCHASECompleted {
-            add { this.k += value; }
-            remove { this.k -= value; }
+            add { this.GET_ITEMLIST_TO_PURCHASECompletedHandler += value; }
+            remove { this.GET_ITEMLIST_TO_PURCHASECompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADD_ITEMS_TO_CARTCompletedEventHandler ADD_ITEMS_TO_CARTCompleted {
-            add { this.l += value; }
-            remove { this.l -= value; }
+            add { this.ADD_ITEMS_TO_CARTCompletedHandler += value; }
+            remove { this.ADD_ITEMS_TO_CARTCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event SendOTPBySmsEmail_PRegCompletedEventHandler SendOTPBySmsEmail_PRegCompleted {
-            add { this.m += value; }
-            remove { this.m -= value; }
+            add { this.SendOTPBySmsEmail_PRegCompletedHandler += value; }
+            remove { this.SendOTPBySmsEmail_PRegCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event VerifyOTPCompletedEventHandler VerifyOTPCompleted {
-            add { this.n += value; }
-            remove { this.n -= value; }
+            add { this.VerifyOTPCompletedHandler += value; }
+            remove { this.VerifyOTPCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GENERATE_BOOK_REQUESTCompletedEventHandler GENERATE_BOOK_REQUESTCompleted {
-            add { this.cr += value; }
-            remove { this.cr -= value; }
+            add { this.GENERATE_BOOK_REQUESTCompletedHandler += value; }
+            remove { this.GENERATE_BOOK_REQUESTCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetRequestedParameterListCompletedEventHandler GetRequestedParameterListCompleted {
-            add { this.cs += value; }
-            remove { this.cs -= value; }
+            add { this.GetRequestedParameterListCompletedHandler += value; }
+            remove { this.GetRequestedParameterListCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetRequestedBookCompletedEventHandler GetRequestedBookCompleted {
-            add { this.ct += value; }
-            remove { this.ct -= value; }
+            add { this.GetRequestedBookCompletedHandler += value; }
+            remove { this.GetRequestedBookCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event AddBookRequestCompletedEventHandler AddBookRequestCompleted {
-            add { this.cu += value; }
-            remove { this.cu -= value; }
+            add { this.AddBookRequestCompletedHandler += value; }
+            remove { this.AddBookRequestCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GET_ASSIGNMENT_LISTCompletedEventHandler GET_ASSIGNMENT_LISTCompleted {
-            add { this.cv += value; }
-            remove { this.cv -= value; }
+            add { this.GET_ASSIGNMENT_LISTCompletedHandler += value; }
+            remove { this.GET_ASSIGNMENT_LISTCompletedHandler -= value; }
         }
 
         /// <remarks/>
@@ -184,9 +184,9 @@ namespace Autodownloader.WebReference {
         }
         
         private void OnCREDIT_EWALLETOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.CREDIT_EWALLETCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new CREDIT_EWALLETCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CREDIT_EWALLETCompletedHandler(this, new CREDIT_EWALLETCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace Autodownloader.WebReference {
         }
         
         private void OnCONFIGURE_EWALLETOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.CONFIGURE_EWALLETCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new CONFIGURE_EWALLETCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CONFIGURE_EWALLETCompletedHandler(this, new CONFIGURE_EWALLETCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace Autodownloader.WebReference {
         }
         
         private void OnGET_ITEMLIST_TO_BLOCK_OLDOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.GET_ITEMLIST_TO_BLOCK_OLDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new GET_ITEMLIST_TO_BLOCK_OLDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GET_ITEMLIST_TO_BLOCK_OLDCompletedHandler(this, new GET_ITEMLIST_TO_BLOCK_OLDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -299,9 +299,9 @@ namespace Autodownloader.WebReference {
         }
         
         private void OnGET_ITEMLIST_TO_BLOCKOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.GET_ITEMLIST_TO_BLOCKCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new GET_ITEMLIST_TO_BLOCKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GET_ITEMLIST_TO_BLOCKCompletedHandler(this, new GET_ITEMLIST_TO_BLOCKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace Autodownloader.WebReference {
         }
         
         private void OnBLOCK_ITEMS_FOR_EPURCHASEOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.BLOCK_ITEMS_FOR_EPURCHASECompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new BLOCK_ITEMS_FOR_EPURCHASECompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BLOCK_ITEMS_FOR_EPURCHASECompletedHandler(this, new BLOCK_ITEMS_FOR_EPURCHASECompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,9 +393,9 @@ namespace Autodownloader.WebReference {
         }
         
         private void OnGET_ITEMLIST_TO_PURCHASEOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.GET_ITEMLIST_TO_PURCHASECompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new GET_ITEMLIST_TO_PURCHASECompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GET_ITEMLIST_TO_PURCHASECompletedHandler(this, new GET_ITEMLIST_TO_PURCHASECompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace Autodownloader.WebReference {
         }
         
         private void OnADD_ITEMS_TO_CARTOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.ADD_ITEMS_TO_CARTCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new ADD_ITEMS_TO_CARTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ADD_ITEMS_TO_CARTCompletedHandler(this, new ADD_ITEMS_TO_CARTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -481,9 +481,9 @@ namespace Autodownloader.WebReference {
         }
         
         private void OnSendOTPBySmsEmail_PRegOperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.SendOTPBySmsEmail_PRegCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new SendOTPBySmsEmail_PRegCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendOTPBySmsEmail_PRegCompletedHandler(this, new SendOTPBySmsEmail_PRegCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -516,9 +516,9 @@ namespace Autodownloader.WebReference {
         }
         
         private void OnVerifyOTPOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.VerifyOTPCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new VerifyOTPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyOTPCompletedHandler(this, new VerifyOTPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
